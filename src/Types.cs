@@ -6,6 +6,14 @@ namespace DigitalRuby.PyroParticles
     public delegate void FireProjectileCollisionDelegate(FireProjectileScript script, Vector3 pos);
     public delegate void MeteorSwarmCollisionDelegate(MeteorSwarmScript script, GameObject meteor);
 
+    public class FireProjectileScript
+    {
+    }
+
+    public class MeteorSwarmScript
+    {
+    }
+
     public interface ICollisionHandler
     {
         void HandleCollision(GameObject obj, Collision c);
